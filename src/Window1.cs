@@ -29,12 +29,11 @@ namespace WpfApplication1
     public partial class Window1 : Window
     {
         /// <summary>
-        /// Registered with null metadata, so the default is false: the field starts editable while
-        /// the check box starts unticked, until the box is first toggled.
+        /// Defaults to true, so the field starts read-only, as the unticked check box says.
         /// </summary>
         public static DependencyProperty IsReadOnlyControlProperty =
             DependencyProperty.Register("IsReadOnlyControl", typeof(bool), typeof(Window1),
-            null);
+            new PropertyMetadata(true));
 
         public bool IsReadOnlyControl
         {
